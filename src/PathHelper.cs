@@ -1,0 +1,55 @@
+using System;
+using System.Linq;
+using System.IO;
+using System.Collections.Generic;
+namespace com.evrivo.lib.FileUtils.Helpers
+{
+    public static class PathHelper
+    {
+        #region File Names
+
+        public static String ReplaceInvalidFileNameChars(String path, String replace = "", List<char> invalidChar = null)
+        {
+            if (invalidChar == null)
+            {
+                invalidChar = new List<char>();
+            }
+            // This adds the OS characters into the caller's own list, so a list passed in keeps
+            // them and grows with each call.
+            invalidChar.AddRange(Path.GetInvalidFileNameChars().ToList());
+            return ReplaceInvalidChars(path, replace, invalidChar);
+        }
+
+        #endregion
+        #region Paths
+
+        public static String ReplaceInvalidPathChars(String path, String replace = "", List<char> invalidChar = null)
+        {
+            if (invalidChar == null)
+            {
+                invalidChar = new List<char>();
+            }
+            invalidChar.AddRange(Path.GetInvalidPathChars().ToList());
+            return ReplaceInvalidChars(path, replace, invalidChar);
+        }
+
+        #endregion
+
+        #region Help
+
+        private static String ReplaceInvalidChars(String path, String replace = "", List<char> invalidChar = null)
+        {
+            if (invalidChar == null)
+            {
+                invalidChar = new List<char>();
+            }
+            // Split keeps empty parts, so every forbidden character becomes one copy of replace:
+            // "a<>b" with "_" gives "a__b". A null path throws here.
+            String[] parts = path.Split(invalidChar.ToArray());
+            path = String.Join(replace, parts);
+            return path;
+        }
+
+        #endregion
+    }
+}
