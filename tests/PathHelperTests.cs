@@ -1,0 +1,19 @@
+using com.evrivo.lib.FileUtils.Helpers;
+using Xunit;
+namespace com.evrivo.lib.FileUtils.Tests
+{
+    public class PathHelperTests
+    {
+        [Fact]
+        public void FileNameCharsBecomeReplace()
+        {
+            Assert.Equal("a_b_c", PathHelper.ReplaceInvalidFileNameChars("a/b\0c", "_"));
+        }
+
+        [Fact]
+        public void PathCharsAreDroppedAndSeparatorsStay()
+        {
+            Assert.Equal("dir/ab", PathHelper.ReplaceInvalidPathChars("dir/a\0b"));
+        }
+    }
+}
