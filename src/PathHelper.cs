@@ -14,8 +14,7 @@ namespace com.evrivo.lib.FileUtils.Helpers
             {
                 invalidChar = new List<char>();
             }
-            // This adds the OS characters into the caller's own list, so a list passed in keeps
-            // them and grows with each call.
+            invalidChar = new List<char>(invalidChar);
             invalidChar.AddRange(Path.GetInvalidFileNameChars().ToList());
             return ReplaceInvalidChars(path, replace, invalidChar);
         }
@@ -29,6 +28,7 @@ namespace com.evrivo.lib.FileUtils.Helpers
             {
                 invalidChar = new List<char>();
             }
+            invalidChar = new List<char>(invalidChar);
             invalidChar.AddRange(Path.GetInvalidPathChars().ToList());
             return ReplaceInvalidChars(path, replace, invalidChar);
         }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using com.evrivo.lib.FileUtils.Helpers;
 using Xunit;
 namespace com.evrivo.lib.FileUtils.Tests
@@ -14,6 +15,14 @@ namespace com.evrivo.lib.FileUtils.Tests
         public void PathCharsAreDroppedAndSeparatorsStay()
         {
             Assert.Equal("dir/ab", PathHelper.ReplaceInvalidPathChars("dir/a\0b"));
+        }
+
+        [Fact]
+        public void CallerListIsNotChanged()
+        {
+            List<char> list = new List<char> { '<' };
+            PathHelper.ReplaceInvalidFileNameChars("a", "_", list);
+            Assert.Equal("dir/a_b", PathHelper.ReplaceInvalidPathChars("dir/a<b", "_", list));
         }
     }
 }
