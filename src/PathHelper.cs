@@ -46,8 +46,7 @@ namespace com.evrivo.lib.FileUtils.Helpers
             // Split keeps empty parts, so every forbidden character becomes one copy of replace:
             // "a<>b" with "_" gives "a__b". A null path throws here.
             String[] parts = path.Split(invalidChar.ToArray());
-            path = String.Join(replace, parts);
-            return path;
+            return String.Join(replace, parts);
         }
 
         #endregion
